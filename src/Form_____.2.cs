@@ -1,0 +1,71 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+using System.Threading;
+
+namespace renrono
+{
+    public partial class Form_文本拆分 : Form
+    {
+        public Form_文本拆分()
+        {
+            InitializeComponent();
+        }
+
+        private void btn_导入文本_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.Filter = "文本文件|*.txt";
+            ofd.InitialDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            ofd.ShowDialog();
+
+            txt_导入文本.Text = ofd.FileName;
+        }
+
+        private void btn_开始_Click(object sender, EventArgs e)
+        {
+            lb_小二.Text = "小二工作中";
+            Thread xx = new Thread(拆分);
+            xx.IsBackground = true;
+            xx.Start();
+        }
+        private void 拆分()
+        {
+            string file = txt_导入文本.Text;//获得文本路径
+            string dire = Path.GetDirectoryName(file);//文本的路径
+            string fileName=Path.GetFileNameWithoutExtension(txt_导入文本.Text);
+            // This is the number of lines per part. At 0 or below, each part holds one line,
+            // because the check below then always passes.
+            int Lines =Convert.ToInt32(txt_包数.Text);//包数
+            int Lined = 0;
+            int fileCnt = 1;//到第几个包了
+            // Parts are saved beside the source, e.g. data.txt gives data1.txt, data2.txt, and
+            // append mode adds to any parts already there.
+            StreamWriter sw = new StreamWriter(dire + @"\"+fileName + fileCnt.ToString() + ".txt", true, Encoding.UTF8);
+
+            using (StreamReader sr=new StreamReader(file,Encoding.UTF8))
+            {
+                while (!sr.EndOfStream)
+                {
+                    Lined++;
+                    sw.WriteLine(sr.ReadLine());
+                    // Once the current part holds Lines lines, it is closed and the next numbered
+                    // part is opened.
+                    if (Lines<=Lined)
+                    {
+                        sw.Close();
+                        fileCnt++;
+                        sw = new StreamWriter(dire + @"\" + fileName + fileCnt.ToString() + ".txt", true, Encoding.UTF8);
+                        Lined = 0;
+                    }
+                }
+                // This closes the last part, which holds the remaining lines.
+                sw.Close();
+            }
+
+            lb_小二.Invoke(new Action<string>((s) =>  { lb_小二.Text = s;   }), "小二空闲中");
+            MessageBox.Show("小二忙完了");
+        }
+    }
+}
