@@ -34,6 +34,8 @@ namespace renrono
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.Filter = "文本文件|*.txt";
             ofd.InitialDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            // The target may be a new file, which the merge creates.
+            ofd.CheckFileExists = false;
             ofd.ShowDialog();
 
             txt_导出文本.Text = ofd.FileName;
@@ -54,26 +56,39 @@ namespace renrono
             // lines.
             string[] files = txt_导入文本.Text.Split(new string[] { "\r\n" },StringSplitOptions.RemoveEmptyEntries);
 
-            // Append mode keeps any text already in the target, and the merged lines follow it.
-            using (StreamWriter sw=new StreamWriter(tar,true,Encoding.UTF8))
+            // A path that can't be opened or read stops the merge, and its error is shown in
+            // place of the done message.
+            string done = "小二忙完了";
+            try
             {
-                for (int i = 0; i < files.Length; i++)
+                // Append mode keeps any text already in the target, and the merged lines follow it.
+                using (StreamWriter sw=new StreamWriter(tar,true,Encoding.UTF8))
                 {
-                    using (StreamReader sr1=new StreamReader(files[i],Encoding.UTF8))
+                    for (int i = 0; i < files.Length; i++)
                     {
-                        while (!sr1.EndOfStream)
+                        // Reading the target while appending to it would never reach its end.
+                        if (Path.GetFullPath(files[i]) == Path.GetFullPath(tar))
+                            throw new IOException("导出文本不能同时是导入文本: " + files[i]);
+                        using (StreamReader sr1=new StreamReader(files[i],Encoding.UTF8))
                         {
-                            // Each source ends with a line break in the output, even if its last
-                            // line had none.
-                            sw.WriteLine(sr1.ReadLine());
+                            while (!sr1.EndOfStream)
+                            {
+                                // Each source ends with a line break in the output, even if its last
+                                // line had none.
+                                sw.WriteLine(sr1.ReadLine());
+                            }
                         }
                     }
                 }
             }
+            catch (Exception ex)
+            {
+                done = ex.Message;
+            }
 
             // This runs on the worker thread, so the label is set through Invoke.
             lb_小二.Invoke(new Action<string>((s) => { lb_小二.Text = s; }), "小二空闲中");
-            MessageBox.Show("小二忙完了");
+            MessageBox.Show(done);
         }
     }
 }

@@ -49,6 +49,15 @@ namespace renrono.Tests
                 Start(form);
             }
 
+            // The target among the sources stops the merge with its error; the program goes on.
+            using (Form_文本合并 form = new Form_文本合并())
+            {
+                form.Show();
+                form.Controls["txt_导入文本"].Text = target;
+                form.Controls["txt_导出文本"].Text = target;
+                Start(form);
+            }
+
             Assert.Equal("old" + NL + "a1" + NL + "a2" + NL + "b1" + NL + "b2" + NL, File.ReadAllText(target));
         }
 
