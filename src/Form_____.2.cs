@@ -32,40 +32,50 @@ namespace renrono
         }
         private void 拆分()
         {
-            string file = txt_导入文本.Text;//获得文本路径
-            string dire = Path.GetDirectoryName(file);//文本的路径
-            string fileName=Path.GetFileNameWithoutExtension(txt_导入文本.Text);
-            // This is the number of lines per part. At 0 or below, each part holds one line,
-            // because the check below then always passes.
-            int Lines =Convert.ToInt32(txt_包数.Text);//包数
-            int Lined = 0;
-            int fileCnt = 1;//到第几个包了
-            // Parts are saved beside the source, e.g. data.txt gives data1.txt, data2.txt, and
-            // append mode adds to any parts already there.
-            StreamWriter sw = new StreamWriter(dire + @"\"+fileName + fileCnt.ToString() + ".txt", true, Encoding.UTF8);
-
-            using (StreamReader sr=new StreamReader(file,Encoding.UTF8))
+            // A bad path or line count stops the split, and its error is shown in place of the
+            // done message.
+            string done = "小二忙完了";
+            try
             {
-                while (!sr.EndOfStream)
+                string file = txt_导入文本.Text;//获得文本路径
+                string dire = Path.GetDirectoryName(file);//文本的路径
+                string fileName=Path.GetFileNameWithoutExtension(txt_导入文本.Text);
+                // This is the number of lines per part. At 0 or below, each part holds one line,
+                // because the check below then always passes.
+                int Lines =Convert.ToInt32(txt_包数.Text);//包数
+                int Lined = 0;
+                int fileCnt = 1;//到第几个包了
+
+                using (StreamReader sr=new StreamReader(file,Encoding.UTF8))
                 {
-                    Lined++;
-                    sw.WriteLine(sr.ReadLine());
-                    // Once the current part holds Lines lines, it is closed and the next numbered
-                    // part is opened.
-                    if (Lines<=Lined)
+                    // Parts are saved beside the source, e.g. data.txt gives data1.txt, data2.txt, and
+                    // append mode adds to any parts already there.
+                    StreamWriter sw = new StreamWriter(dire + @"\"+fileName + fileCnt.ToString() + ".txt", true, Encoding.UTF8);
+                    while (!sr.EndOfStream)
                     {
-                        sw.Close();
-                        fileCnt++;
-                        sw = new StreamWriter(dire + @"\" + fileName + fileCnt.ToString() + ".txt", true, Encoding.UTF8);
-                        Lined = 0;
+                        Lined++;
+                        sw.WriteLine(sr.ReadLine());
+                        // Once the current part holds Lines lines, it is closed and, if more lines
+                        // follow, the next numbered part is opened.
+                        if (Lines<=Lined && !sr.EndOfStream)
+                        {
+                            sw.Close();
+                            fileCnt++;
+                            sw = new StreamWriter(dire + @"\" + fileName + fileCnt.ToString() + ".txt", true, Encoding.UTF8);
+                            Lined = 0;
+                        }
                     }
+                    // This closes the last part, which holds the remaining lines.
+                    sw.Close();
                 }
-                // This closes the last part, which holds the remaining lines.
-                sw.Close();
+            }
+            catch (Exception ex)
+            {
+                done = ex.Message;
             }
 
             lb_小二.Invoke(new Action<string>((s) =>  { lb_小二.Text = s;   }), "小二空闲中");
-            MessageBox.Show("小二忙完了");
+            MessageBox.Show(done);
         }
     }
 }

@@ -77,6 +77,15 @@ namespace renrono.Tests
                 Start(form);
             }
 
+            // A line count that is no number stops the split with its error; the program goes on.
+            using (Form_文本拆分 form = new Form_文本拆分())
+            {
+                form.Show();
+                form.Controls["txt_导入文本"].Text = source;
+                form.Controls["txt_包数"].Text = "x";
+                Start(form);
+            }
+
             Assert.Equal("old" + NL + "l1" + NL + "l2" + NL, File.ReadAllText(Path.Combine(dir, "data1.txt")));
             Assert.Equal("l3" + NL + "l4" + NL, File.ReadAllText(Path.Combine(dir, "data2.txt")));
             Assert.Equal("l5" + NL, File.ReadAllText(Path.Combine(dir, "data3.txt")));
