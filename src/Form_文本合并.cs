@@ -20,12 +20,12 @@ namespace renrono
             ofd.InitialDirectory = AppDomain.CurrentDomain.BaseDirectory;
             ofd.Multiselect = true;
             ofd.ShowDialog();
-            var ss = ofd.FileNames;
+            var fileNames = ofd.FileNames;
 
             txt_导入文本.Text = "";
-            for (int i = 0; i < ss.Length; i++)
+            for (int i = 0; i < fileNames.Length; i++)
             {
-                txt_导入文本.AppendText(ss[i]+"\r\n");
+                txt_导入文本.AppendText(fileNames[i]+"\r\n");
             }
         }
 
@@ -44,10 +44,10 @@ namespace renrono
         private void btn_开始_Click(object sender, EventArgs e)
         {
             lb_小二.Text = "小二工作中";
-            Thread xx = new Thread(合并);
+            Thread worker = new Thread(合并);
             // A background thread does not keep the process alive after the window closes.
-            xx.IsBackground = true;
-            xx.Start();
+            worker.IsBackground = true;
+            worker.Start();
         }
         private void 合并()
         {

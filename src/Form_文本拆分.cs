@@ -26,9 +26,9 @@ namespace renrono
         private void btn_开始_Click(object sender, EventArgs e)
         {
             lb_小二.Text = "小二工作中";
-            Thread xx = new Thread(拆分);
-            xx.IsBackground = true;
-            xx.Start();
+            Thread worker = new Thread(拆分);
+            worker.IsBackground = true;
+            worker.Start();
         }
         private void 拆分()
         {
@@ -42,8 +42,8 @@ namespace renrono
                 string fileName=Path.GetFileNameWithoutExtension(txt_导入文本.Text);
                 // This is the number of lines per part. At 0 or below, each part holds one line,
                 // because the check below then always passes.
-                int Lines =Convert.ToInt32(txt_包数.Text);//包数
-                int Lined = 0;
+                int linesPerPart =Convert.ToInt32(txt_包数.Text);//包数
+                int linesInPart = 0;
                 int fileCnt = 1;//到第几个包了
 
                 using (StreamReader sr=new StreamReader(file,Encoding.UTF8))
@@ -53,16 +53,16 @@ namespace renrono
                     StreamWriter sw = new StreamWriter(dire + @"\"+fileName + fileCnt.ToString() + ".txt", true, Encoding.UTF8);
                     while (!sr.EndOfStream)
                     {
-                        Lined++;
+                        linesInPart++;
                         sw.WriteLine(sr.ReadLine());
-                        // Once the current part holds Lines lines, it is closed and, if more lines
-                        // follow, the next numbered part is opened.
-                        if (Lines<=Lined && !sr.EndOfStream)
+                        // Once the current part holds linesPerPart lines, it is closed and, if more
+                        // lines follow, the next numbered part is opened.
+                        if (linesPerPart<=linesInPart && !sr.EndOfStream)
                         {
                             sw.Close();
                             fileCnt++;
                             sw = new StreamWriter(dire + @"\" + fileName + fileCnt.ToString() + ".txt", true, Encoding.UTF8);
-                            Lined = 0;
+                            linesInPart = 0;
                         }
                     }
                     // This closes the last part, which holds the remaining lines.
